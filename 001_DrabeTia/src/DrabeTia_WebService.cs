@@ -12,7 +12,7 @@ namespace DrabeTia
     public class DrabeTia_WebService
     {
         HttpClient client;
-        string url = "http://panelservice.example:21112/api/";
+        string url = Environment.GetEnvironmentVariable("DRABETIA_API_URL") ?? "http://panelservice.example:21112/api/";
         public DrabeTia_WebService()
         {
             client = new HttpClient();
