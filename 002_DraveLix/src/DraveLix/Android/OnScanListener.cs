@@ -86,6 +86,18 @@ namespace DraveLix.Android
             global::DraveLix.Android.IScanSession p0 = global::Java.Lang.Object.GetObject<global::DraveLix.Android.IScanSession>(native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.DidScan(p0);
         }
+
+        /// <summary>
+        /// Calls didScan on the wrapped Java listener.
+        /// </summary>
+        public unsafe void DidScan(global::DraveLix.Android.IScanSession p0)
+        {
+            if (id_didScan_Lcom_evsanix_barcodepicker_ScanSession_ == IntPtr.Zero)
+                id_didScan_Lcom_evsanix_barcodepicker_ScanSession_ = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "didScan", "(Lcom/evsanix/barcodepicker/ScanSession;)V");
+            global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
+            __args[0] = new global::Android.Runtime.JValue(p0);
+            global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_didScan_Lcom_evsanix_barcodepicker_ScanSession_, __args);
+        }
     }
 
     /// <summary>

@@ -92,6 +92,27 @@ namespace DraveLix.Android
             if (p0 != null)
                 global::Android.Runtime.JNIEnv.CopyArray(p0, native_p0);
         }
+
+        /// <summary>
+        /// Calls didProcess on the wrapped Java listener; the frame goes over as a Java array copy.
+        /// </summary>
+        public unsafe void DidProcess(byte[] p0, int p1, int p2, global::DraveLix.Android.IScanSession p3)
+        {
+            if (id_didProcess_arrayBIILcom_evsanix_barcodepicker_ScanSession_ == IntPtr.Zero)
+                id_didProcess_arrayBIILcom_evsanix_barcodepicker_ScanSession_ = global::Android.Runtime.JNIEnv.GetMethodID(class_ref, "didProcess", "([BIILcom/evsanix/barcodepicker/ScanSession;)V");
+            IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray(p0);
+            global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[4];
+            __args[0] = new global::Android.Runtime.JValue(native_p0);
+            __args[1] = new global::Android.Runtime.JValue(p1);
+            __args[2] = new global::Android.Runtime.JValue(p2);
+            __args[3] = new global::Android.Runtime.JValue(p3);
+            global::Android.Runtime.JNIEnv.CallVoidMethod(Handle, id_didProcess_arrayBIILcom_evsanix_barcodepicker_ScanSession_, __args);
+            if (p0 != null)
+            {
+                global::Android.Runtime.JNIEnv.CopyArray(native_p0, p0);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_p0);
+            }
+        }
     }
 
     /// <summary>

@@ -298,6 +298,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setCameraFacingPreference' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCameraFacingPreference", "(I)V", "GetSetCameraFacingPreference_IHandler")]
+			set {
+				if (id_setCameraFacingPreference_I == IntPtr.Zero)
+					id_setCameraFacingPreference_I = JNIEnv.GetMethodID (class_ref, "setCameraFacingPreference", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCameraFacingPreference_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCameraFacingPreference", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCodeCachingDuration;
@@ -348,6 +364,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setCodeCachingDuration' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeCachingDuration", "(I)V", "GetSetCodeCachingDuration_IHandler")]
+			set {
+				if (id_setCodeCachingDuration_I == IntPtr.Zero)
+					id_setCodeCachingDuration_I = JNIEnv.GetMethodID (class_ref, "setCodeCachingDuration", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCodeCachingDuration_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCodeCachingDuration", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCodeDuplicateFilter;
@@ -395,6 +427,22 @@ namespace DraveLix.Android
 						return JNIEnv.CallIntMethod (Handle, id_getCodeDuplicateFilter);
 					else
 						return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getCodeDuplicateFilter", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setCodeDuplicateFilter' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeDuplicateFilter", "(I)V", "GetSetCodeDuplicateFilter_IHandler")]
+			set {
+				if (id_setCodeDuplicateFilter_I == IntPtr.Zero)
+					id_setCodeDuplicateFilter_I = JNIEnv.GetMethodID (class_ref, "setCodeDuplicateFilter", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCodeDuplicateFilter_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCodeDuplicateFilter", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -452,6 +500,24 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setDeviceName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setDeviceName", "(Ljava/lang/String;)V", "GetSetDeviceName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDeviceName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDeviceName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDeviceName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDeviceName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setDeviceName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_isForce2dRecognitionEnabled;
@@ -499,6 +565,22 @@ namespace DraveLix.Android
 						return JNIEnv.CallBooleanMethod (Handle, id_isForce2dRecognitionEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "isForce2dRecognitionEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setForce2dRecognitionEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setForce2dRecognitionEnabled", "(Z)V", "GetSetForce2dRecognitionEnabled_ZHandler")]
+			set {
+				if (id_setForce2dRecognitionEnabled_Z == IntPtr.Zero)
+					id_setForce2dRecognitionEnabled_Z = JNIEnv.GetMethodID (class_ref, "setForce2dRecognitionEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setForce2dRecognitionEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setForce2dRecognitionEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -552,6 +634,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setHighDensityModeEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHighDensityModeEnabled", "(Z)V", "GetSetHighDensityModeEnabled_ZHandler")]
+			set {
+				if (id_setHighDensityModeEnabled_Z == IntPtr.Zero)
+					id_setHighDensityModeEnabled_Z = JNIEnv.GetMethodID (class_ref, "setHighDensityModeEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHighDensityModeEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setHighDensityModeEnabled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getMaxNumberOfCodesPerFrame;
@@ -602,6 +700,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setMaxNumberOfCodesPerFrame' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setMaxNumberOfCodesPerFrame", "(I)V", "GetSetMaxNumberOfCodesPerFrame_IHandler")]
+			set {
+				if (id_setMaxNumberOfCodesPerFrame_I == IntPtr.Zero)
+					id_setMaxNumberOfCodesPerFrame_I = JNIEnv.GetMethodID (class_ref, "setMaxNumberOfCodesPerFrame", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaxNumberOfCodesPerFrame_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaxNumberOfCodesPerFrame", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isMicroDataMatrixEnabled;
@@ -649,6 +763,22 @@ namespace DraveLix.Android
 						return JNIEnv.CallBooleanMethod (Handle, id_isMicroDataMatrixEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "isMicroDataMatrixEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setMicroDataMatrixEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setMicroDataMatrixEnabled", "(Z)V", "GetSetMicroDataMatrixEnabled_ZHandler")]
+			set {
+				if (id_setMicroDataMatrixEnabled_Z == IntPtr.Zero)
+					id_setMicroDataMatrixEnabled_Z = JNIEnv.GetMethodID (class_ref, "setMicroDataMatrixEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMicroDataMatrixEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMicroDataMatrixEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -739,6 +869,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setRelativeZoom' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("setRelativeZoom", "(F)V", "GetSetRelativeZoom_FHandler")]
+			set {
+				if (id_setRelativeZoom_F == IntPtr.Zero)
+					id_setRelativeZoom_F = JNIEnv.GetMethodID (class_ref, "setRelativeZoom", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRelativeZoom_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setRelativeZoom", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isRestrictedAreaScanningEnabled;
@@ -786,6 +932,22 @@ namespace DraveLix.Android
 						return JNIEnv.CallBooleanMethod (Handle, id_isRestrictedAreaScanningEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "isRestrictedAreaScanningEnabled", "()Z"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setRestrictedAreaScanningEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setRestrictedAreaScanningEnabled", "(Z)V", "GetSetRestrictedAreaScanningEnabled_ZHandler")]
+			set {
+				if (id_setRestrictedAreaScanningEnabled_Z == IntPtr.Zero)
+					id_setRestrictedAreaScanningEnabled_Z = JNIEnv.GetMethodID (class_ref, "setRestrictedAreaScanningEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRestrictedAreaScanningEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setRestrictedAreaScanningEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -875,6 +1037,22 @@ namespace DraveLix.Android
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setScanningHotSpotHeight' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("setScanningHotSpotHeight", "(F)V", "GetSetScanningHotSpotHeight_FHandler")]
+			set {
+				if (id_setScanningHotSpotHeight_F == IntPtr.Zero)
+					id_setScanningHotSpotHeight_F = JNIEnv.GetMethodID (class_ref, "setScanningHotSpotHeight", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setScanningHotSpotHeight_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setScanningHotSpotHeight", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getWorkingRange;
@@ -925,6 +1103,22 @@ namespace DraveLix.Android
 						return JNIEnv.CallIntMethod (Handle, id_getWorkingRange);
 					else
 						return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getWorkingRange", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setWorkingRange' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setWorkingRange", "(I)V", "GetSetWorkingRange_IHandler")]
+			set {
+				if (id_setWorkingRange_I == IntPtr.Zero)
+					id_setWorkingRange_I = JNIEnv.GetMethodID (class_ref, "setWorkingRange", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setWorkingRange_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setWorkingRange", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -998,6 +1192,24 @@ namespace DraveLix.Android
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='getActiveScanningArea' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getActiveScanningArea", "(I)Landroid/graphics/RectF;", "GetGetActiveScanningArea_IHandler")]
+		public virtual unsafe global::Android.Graphics.RectF GetActiveScanningArea (int p0)
+		{
+			if (id_getActiveScanningArea_I == IntPtr.Zero)
+				id_getActiveScanningArea_I = JNIEnv.GetMethodID (class_ref, "getActiveScanningArea", "(I)Landroid/graphics/RectF;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallObjectMethod (Handle, id_getActiveScanningArea_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getActiveScanningArea", "(I)Landroid/graphics/RectF;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getProperty_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetGetProperty_Ljava_lang_String_Handler ()
@@ -1022,6 +1234,26 @@ namespace DraveLix.Android
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='getProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getProperty", "(Ljava/lang/String;)I", "GetGetProperty_Ljava_lang_String_Handler")]
+		public virtual unsafe int GetProperty (string p0)
+		{
+			if (id_getProperty_Ljava_lang_String_ == IntPtr.Zero)
+				id_getProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getProperty", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getProperty_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getProperty", "(Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getSymbologySettings_I;
 #pragma warning disable 0169
 		static Delegate GetGetSymbologySettings_IHandler ()
@@ -1038,6 +1270,24 @@ namespace DraveLix.Android
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='getSymbologySettings' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;", "GetGetSymbologySettings_IHandler")]
+		public virtual unsafe global::DraveLix.Android.Recognition.SymbologySettings GetSymbologySettings (int p0)
+		{
+			if (id_getSymbologySettings_I == IntPtr.Zero)
+				id_getSymbologySettings_I = JNIEnv.GetMethodID (class_ref, "getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::DraveLix.Android.Recognition.SymbologySettings> (JNIEnv.CallObjectMethod (Handle, id_getSymbologySettings_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::DraveLix.Android.Recognition.SymbologySettings> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_isSymbologyEnabled_I;
 #pragma warning disable 0169
 		static Delegate GetIsSymbologyEnabled_IHandler ()
@@ -1053,6 +1303,24 @@ namespace DraveLix.Android
 			return __this.IsSymbologyEnabled (p0);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='isSymbologyEnabled' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("isSymbologyEnabled", "(I)Z", "GetIsSymbologyEnabled_IHandler")]
+		public virtual unsafe bool IsSymbologyEnabled (int p0)
+		{
+			if (id_isSymbologyEnabled_I == IntPtr.Zero)
+				id_isSymbologyEnabled_I = JNIEnv.GetMethodID (class_ref, "isSymbologyEnabled", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isSymbologyEnabled_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "isSymbologyEnabled", "(I)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setActiveScanningArea_ILandroid_graphics_RectF_;
 #pragma warning disable 0169
@@ -1072,6 +1340,25 @@ namespace DraveLix.Android
 			__this.SetActiveScanningArea (p0, p1);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setActiveScanningArea' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.graphics.RectF']]"
+		[Register ("setActiveScanningArea", "(ILandroid/graphics/RectF;)V", "GetSetActiveScanningArea_ILandroid_graphics_RectF_Handler")]
+		public virtual unsafe void SetActiveScanningArea (int p0, global::Android.Graphics.RectF p1)
+		{
+			if (id_setActiveScanningArea_ILandroid_graphics_RectF_ == IntPtr.Zero)
+				id_setActiveScanningArea_ILandroid_graphics_RectF_ = JNIEnv.GetMethodID (class_ref, "setActiveScanningArea", "(ILandroid/graphics/RectF;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActiveScanningArea_ILandroid_graphics_RectF_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setActiveScanningArea", "(ILandroid/graphics/RectF;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setProperty_Ljava_lang_String_Ljava_lang_Object_;
 #pragma warning disable 0169
@@ -1093,6 +1380,27 @@ namespace DraveLix.Android
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object']]"
+		[Register ("setProperty", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetSetProperty_Ljava_lang_String_Ljava_lang_Object_Handler")]
+		public virtual unsafe void SetProperty (string p0, global::Java.Lang.Object p1)
+		{
+			if (id_setProperty_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+				id_setProperty_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "setProperty", "(Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setProperty_Ljava_lang_String_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setProperty", "(Ljava/lang/String;Ljava/lang/Object;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_setScanningHotSpot_FF;
 #pragma warning disable 0169
 		static Delegate GetSetScanningHotSpot_FFHandler ()
@@ -1113,6 +1421,25 @@ namespace DraveLix.Android
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setScanningHotSpot' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register ("setScanningHotSpot", "(FF)V", "GetSetScanningHotSpot_FFHandler")]
+		public virtual unsafe void SetScanningHotSpot (float p0, float p1)
+		{
+			if (id_setScanningHotSpot_FF == IntPtr.Zero)
+				id_setScanningHotSpot_FF = JNIEnv.GetMethodID (class_ref, "setScanningHotSpot", "(FF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setScanningHotSpot_FF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setScanningHotSpot", "(FF)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setSymbologyEnabled_IZ;
 #pragma warning disable 0169
 		static Delegate GetSetSymbologyEnabled_IZHandler ()
@@ -1132,6 +1459,25 @@ namespace DraveLix.Android
 			__this.SetSymbologyEnabled (p0, p1);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanSettings']/method[@name='setSymbologyEnabled' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
+		[Register ("setSymbologyEnabled", "(IZ)V", "GetSetSymbologyEnabled_IZHandler")]
+		public virtual unsafe void SetSymbologyEnabled (int p0, bool p1)
+		{
+			if (id_setSymbologyEnabled_IZ == IntPtr.Zero)
+				id_setSymbologyEnabled_IZ = JNIEnv.GetMethodID (class_ref, "setSymbologyEnabled", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSymbologyEnabled_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSymbologyEnabled", "(IZ)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_toJSON;
 #pragma warning disable 0169

@@ -232,6 +232,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeCachingDuration' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeCachingDuration", "(I)V", "GetSetCodeCachingDuration_IHandler")]
+			set {
+				if (id_setCodeCachingDuration_I == IntPtr.Zero)
+					id_setCodeCachingDuration_I = JNIEnv.GetMethodID (class_ref, "setCodeCachingDuration", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeCachingDuration_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeCachingDuration", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -303,6 +319,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeDirectionHint' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeDirectionHint", "(I)V", "GetSetCodeDirectionHint_IHandler")]
+			set {
+				if (id_setCodeDirectionHint_I == IntPtr.Zero)
+					id_setCodeDirectionHint_I = JNIEnv.GetMethodID (class_ref, "setCodeDirectionHint", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeDirectionHint_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeDirectionHint", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setCodeDirectionHint_I;
@@ -358,6 +390,22 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getCodeDuplicateFilter);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCodeDuplicateFilter", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeDuplicateFilter' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeDuplicateFilter", "(I)V", "GetSetCodeDuplicateFilter_IHandler")]
+			set {
+				if (id_setCodeDuplicateFilter_I == IntPtr.Zero)
+					id_setCodeDuplicateFilter_I = JNIEnv.GetMethodID (class_ref, "setCodeDuplicateFilter", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeDuplicateFilter_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeDuplicateFilter", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -423,6 +471,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeLocationArea1d' and count(parameter)=1 and parameter[1][@type='android.graphics.RectF']]"
+			[Register ("setCodeLocationArea1d", "(Landroid/graphics/RectF;)V", "GetSetCodeLocationArea1d_Landroid_graphics_RectF_Handler")]
+			set {
+				if (id_setCodeLocationArea1d_Landroid_graphics_RectF_ == IntPtr.Zero)
+					id_setCodeLocationArea1d_Landroid_graphics_RectF_ = JNIEnv.GetMethodID (class_ref, "setCodeLocationArea1d", "(Landroid/graphics/RectF;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeLocationArea1d_Landroid_graphics_RectF_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeLocationArea1d", "(Landroid/graphics/RectF;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCodeLocationArea2d;
@@ -460,6 +524,22 @@ namespace DraveLix.Android.Recognition
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallObjectMethod  (Handle, id_getCodeLocationArea2d), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCodeLocationArea2d", "()Landroid/graphics/RectF;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeLocationArea2d' and count(parameter)=1 and parameter[1][@type='android.graphics.RectF']]"
+			[Register ("setCodeLocationArea2d", "(Landroid/graphics/RectF;)V", "GetSetCodeLocationArea2d_Landroid_graphics_RectF_Handler")]
+			set {
+				if (id_setCodeLocationArea2d_Landroid_graphics_RectF_ == IntPtr.Zero)
+					id_setCodeLocationArea2d_Landroid_graphics_RectF_ = JNIEnv.GetMethodID (class_ref, "setCodeLocationArea2d", "(Landroid/graphics/RectF;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeLocationArea2d_Landroid_graphics_RectF_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeLocationArea2d", "(Landroid/graphics/RectF;)V"), __args);
 				} finally {
 				}
 			}
@@ -545,6 +625,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeLocationConstraint1d' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeLocationConstraint1d", "(I)V", "GetSetCodeLocationConstraint1d_IHandler")]
+			set {
+				if (id_setCodeLocationConstraint1d_I == IntPtr.Zero)
+					id_setCodeLocationConstraint1d_I = JNIEnv.GetMethodID (class_ref, "setCodeLocationConstraint1d", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeLocationConstraint1d_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeLocationConstraint1d", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setCodeLocationConstraint1d_I;
@@ -597,6 +693,22 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getCodeLocationConstraint2d);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCodeLocationConstraint2d", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setCodeLocationConstraint2d' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setCodeLocationConstraint2d", "(I)V", "GetSetCodeLocationConstraint2d_IHandler")]
+			set {
+				if (id_setCodeLocationConstraint2d_I == IntPtr.Zero)
+					id_setCodeLocationConstraint2d_I = JNIEnv.GetMethodID (class_ref, "setCodeLocationConstraint2d", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCodeLocationConstraint2d_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCodeLocationConstraint2d", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -656,6 +768,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setFocusMode' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setFocusMode", "(I)V", "GetSetFocusMode_IHandler")]
+			set {
+				if (id_setFocusMode_I == IntPtr.Zero)
+					id_setFocusMode_I = JNIEnv.GetMethodID (class_ref, "setFocusMode", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFocusMode_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFocusMode", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setFocusMode_I;
@@ -711,6 +839,22 @@ namespace DraveLix.Android.Recognition
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setMaxNumberOfCodesPerFrame' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setMaxNumberOfCodesPerFrame", "(I)V", "GetSetMaxNumberOfCodesPerFrame_IHandler")]
+			set {
+				if (id_setMaxNumberOfCodesPerFrame_I == IntPtr.Zero)
+					id_setMaxNumberOfCodesPerFrame_I = JNIEnv.GetMethodID (class_ref, "setMaxNumberOfCodesPerFrame", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaxNumberOfCodesPerFrame_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxNumberOfCodesPerFrame", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setMaxNumberOfCodesPerFrame_I;
@@ -763,6 +907,22 @@ namespace DraveLix.Android.Recognition
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallObjectMethod  (Handle, id_getSearchArea), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Graphics.RectF> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSearchArea", "()Landroid/graphics/RectF;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setSearchArea' and count(parameter)=1 and parameter[1][@type='android.graphics.RectF']]"
+			[Register ("setSearchArea", "(Landroid/graphics/RectF;)V", "GetSetSearchArea_Landroid_graphics_RectF_Handler")]
+			set {
+				if (id_setSearchArea_Landroid_graphics_RectF_ == IntPtr.Zero)
+					id_setSearchArea_Landroid_graphics_RectF_ = JNIEnv.GetMethodID (class_ref, "setSearchArea", "(Landroid/graphics/RectF;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSearchArea_Landroid_graphics_RectF_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchArea", "(Landroid/graphics/RectF;)V"), __args);
 				} finally {
 				}
 			}
@@ -861,6 +1021,24 @@ namespace DraveLix.Android.Recognition
 #pragma warning restore 0169
 
 		static IntPtr id_enableSymbology_IZ;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='enableSymbology' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
+		[Register ("enableSymbology", "(IZ)V", "GetEnableSymbology_IZHandler")]
+		public virtual unsafe void EnableSymbology (int p0, bool p1)
+		{
+			if (id_enableSymbology_IZ == IntPtr.Zero)
+				id_enableSymbology_IZ = JNIEnv.GetMethodID (class_ref, "enableSymbology", "(IZ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_enableSymbology_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enableSymbology", "(IZ)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getProperty_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -885,6 +1063,25 @@ namespace DraveLix.Android.Recognition
 #pragma warning restore 0169
 
 		static IntPtr id_getProperty_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='getProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getProperty", "(Ljava/lang/String;)I", "GetGetProperty_Ljava_lang_String_Handler")]
+		public virtual unsafe int GetProperty (string p0)
+		{
+			if (id_getProperty_Ljava_lang_String_ == IntPtr.Zero)
+				id_getProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getProperty", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_getProperty_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getProperty", "(Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getSymbologySettings_I;
 #pragma warning disable 0169
@@ -907,6 +1104,23 @@ namespace DraveLix.Android.Recognition
 #pragma warning restore 0169
 
 		static IntPtr id_getSymbologySettings_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='getSymbologySettings' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;", "GetGetSymbologySettings_IHandler")]
+		public virtual unsafe global::DraveLix.Android.Recognition.SymbologySettings GetSymbologySettings (int p0)
+		{
+			if (id_getSymbologySettings_I == IntPtr.Zero)
+				id_getSymbologySettings_I = JNIEnv.GetMethodID (class_ref, "getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::DraveLix.Android.Recognition.SymbologySettings> (JNIEnv.CallObjectMethod  (Handle, id_getSymbologySettings_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::DraveLix.Android.Recognition.SymbologySettings> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbologySettings", "(I)Lcom/evsanix/recognition/SymbologySettings;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_release_J;
 #pragma warning disable 0169
@@ -928,6 +1142,23 @@ namespace DraveLix.Android.Recognition
 #pragma warning restore 0169
 
 		static IntPtr id_release_J;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='release' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("release", "(J)V", "GetRelease_JHandler")]
+		public virtual unsafe void Release (long p0)
+		{
+			if (id_release_J == IntPtr.Zero)
+				id_release_J = JNIEnv.GetMethodID (class_ref, "release", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_release_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setProperty_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -951,5 +1182,25 @@ namespace DraveLix.Android.Recognition
 #pragma warning restore 0169
 
 		static IntPtr id_setProperty_Ljava_lang_String_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='BarcodeScannerSettings']/method[@name='setProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+		[Register ("setProperty", "(Ljava/lang/String;I)V", "GetSetProperty_Ljava_lang_String_IHandler")]
+		public virtual unsafe void SetProperty (string p0, int p1)
+		{
+			if (id_setProperty_Ljava_lang_String_I == IntPtr.Zero)
+				id_setProperty_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setProperty", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setProperty_Ljava_lang_String_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProperty", "(Ljava/lang/String;I)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

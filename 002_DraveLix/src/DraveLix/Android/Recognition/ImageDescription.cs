@@ -210,7 +210,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getFirstPlaneOffset;
 		static IntPtr id_setFirstPlaneOffset_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getFirstPlaneOffset' and count(parameter)=0]"
-		public virtual int FirstPlaneOffset {
+		public virtual unsafe int FirstPlaneOffset {
 			// The third Register argument names the handler getter the runtime binds when a
 			// subclass overrides this property.
 			[Register ("getFirstPlaneOffset", "()I", "GetGetFirstPlaneOffsetHandler")]
@@ -228,6 +228,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getFirstPlaneOffset);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstPlaneOffset", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setFirstPlaneOffset' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setFirstPlaneOffset", "(I)V", "GetSetFirstPlaneOffset_IHandler")]
+			set {
+				if (id_setFirstPlaneOffset_I == IntPtr.Zero)
+					id_setFirstPlaneOffset_I = JNIEnv.GetMethodID (class_ref, "setFirstPlaneOffset", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFirstPlaneOffset_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFirstPlaneOffset", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -267,7 +282,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getFirstPlaneRowBytes;
 		static IntPtr id_setFirstPlaneRowBytes_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getFirstPlaneRowBytes' and count(parameter)=0]"
-		public virtual int FirstPlaneRowBytes {
+		public virtual unsafe int FirstPlaneRowBytes {
 			// Row bytes is the stride of one row of the first plane. It can be larger than width
 			// times bytes per pixel when rows are padded.
 			[Register ("getFirstPlaneRowBytes", "()I", "GetGetFirstPlaneRowBytesHandler")]
@@ -279,6 +294,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getFirstPlaneRowBytes);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstPlaneRowBytes", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setFirstPlaneRowBytes' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setFirstPlaneRowBytes", "(I)V", "GetSetFirstPlaneRowBytes_IHandler")]
+			set {
+				if (id_setFirstPlaneRowBytes_I == IntPtr.Zero)
+					id_setFirstPlaneRowBytes_I = JNIEnv.GetMethodID (class_ref, "setFirstPlaneRowBytes", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFirstPlaneRowBytes_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFirstPlaneRowBytes", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -318,7 +348,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getHeight;
 		static IntPtr id_setHeight_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getHeight' and count(parameter)=0]"
-		public virtual int Height {
+		public virtual unsafe int Height {
 			[Register ("getHeight", "()I", "GetGetHeightHandler")]
 			get {
 				if (id_getHeight == IntPtr.Zero)
@@ -328,6 +358,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getHeight);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHeight", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setHeight' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setHeight", "(I)V", "GetSetHeight_IHandler")]
+			set {
+				if (id_setHeight_I == IntPtr.Zero)
+					id_setHeight_I = JNIEnv.GetMethodID (class_ref, "setHeight", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setHeight_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeight", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -367,7 +412,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getLayout;
 		static IntPtr id_setLayout_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getLayout' and count(parameter)=0]"
-		public virtual int Layout {
+		public virtual unsafe int Layout {
 			[Register ("getLayout", "()I", "GetGetLayoutHandler")]
 			get {
 				if (id_getLayout == IntPtr.Zero)
@@ -377,6 +422,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getLayout);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLayout", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setLayout' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setLayout", "(I)V", "GetSetLayout_IHandler")]
+			set {
+				if (id_setLayout_I == IntPtr.Zero)
+					id_setLayout_I = JNIEnv.GetMethodID (class_ref, "setLayout", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLayout_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLayout", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -453,7 +513,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getSecondPlaneOffset;
 		static IntPtr id_setSecondPlaneOffset_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getSecondPlaneOffset' and count(parameter)=0]"
-		public virtual int SecondPlaneOffset {
+		public virtual unsafe int SecondPlaneOffset {
 			// Offset of the second plane from the start of the image buffer; it applies only to
 			// layouts with a separate second plane.
 			[Register ("getSecondPlaneOffset", "()I", "GetGetSecondPlaneOffsetHandler")]
@@ -465,6 +525,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getSecondPlaneOffset);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSecondPlaneOffset", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setSecondPlaneOffset' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setSecondPlaneOffset", "(I)V", "GetSetSecondPlaneOffset_IHandler")]
+			set {
+				if (id_setSecondPlaneOffset_I == IntPtr.Zero)
+					id_setSecondPlaneOffset_I = JNIEnv.GetMethodID (class_ref, "setSecondPlaneOffset", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSecondPlaneOffset_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSecondPlaneOffset", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -539,7 +614,7 @@ namespace DraveLix.Android.Recognition
 		static IntPtr id_getWidth;
 		static IntPtr id_setWidth_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='getWidth' and count(parameter)=0]"
-		public virtual int Width {
+		public virtual unsafe int Width {
 			[Register ("getWidth", "()I", "GetGetWidthHandler")]
 			get {
 				if (id_getWidth == IntPtr.Zero)
@@ -549,6 +624,21 @@ namespace DraveLix.Android.Recognition
 						return JNIEnv.CallIntMethod (Handle, id_getWidth);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWidth", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='ImageDescription']/method[@name='setWidth' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setWidth", "(I)V", "GetSetWidth_IHandler")]
+			set {
+				if (id_setWidth_I == IntPtr.Zero)
+					id_setWidth_I = JNIEnv.GetMethodID (class_ref, "setWidth", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setWidth_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWidth", "(I)V"), __args);
 				} finally {
 				}
 			}

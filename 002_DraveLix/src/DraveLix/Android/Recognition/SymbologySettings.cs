@@ -459,10 +459,26 @@ namespace DraveLix.Android.Recognition {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// The Release, IsExtensionEnabled, SetExtensionEnabled and SetActiveSymbolCounts callbacks
-		/// all call members on __this that are declared elsewhere in this partial class.
-		/// </summary>
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='SymbologySettings']/method[@name='isExtensionEnabled' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("isExtensionEnabled", "(Ljava/lang/String;)Z", "GetIsExtensionEnabled_Ljava_lang_String_Handler")]
+		public unsafe virtual bool IsExtensionEnabled (string p0)
+		{
+			const string __id = "isExtensionEnabled.(Ljava/lang/String;)Z";
+			if (id_isExtensionEnabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_isExtensionEnabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isExtensionEnabled", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExtensionEnabled_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isExtensionEnabled", "(Ljava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_release_J;
 #pragma warning disable 0169
 		static Delegate GetRelease_JHandler ()
@@ -481,6 +497,24 @@ namespace DraveLix.Android.Recognition {
 			__this.Release (p0);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='SymbologySettings']/method[@name='release' and count(parameter)=1 and parameter[1][@type='long']]"
+		[global::Android.Runtime.Register ("release", "(J)V", "GetRelease_JHandler")]
+		public unsafe virtual void Release (long p0)
+		{
+			const string __id = "release.(J)V";
+			if (id_release_J == IntPtr.Zero)
+				id_release_J = JNIEnv.GetMethodID (class_ref, "release", "(J)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_release_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setActiveSymbolCounts_arrayS;
 #pragma warning disable 0169
@@ -506,6 +540,29 @@ namespace DraveLix.Android.Recognition {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='SymbologySettings']/method[@name='setActiveSymbolCounts' and count(parameter)=1 and parameter[1][@type='short[]']]"
+		[global::Android.Runtime.Register ("setActiveSymbolCounts", "([S)V", "GetSetActiveSymbolCounts_arraySHandler")]
+		public unsafe virtual void SetActiveSymbolCounts (short[] p0)
+		{
+			const string __id = "setActiveSymbolCounts.([S)V";
+			if (id_setActiveSymbolCounts_arrayS == IntPtr.Zero)
+				id_setActiveSymbolCounts_arrayS = JNIEnv.GetMethodID (class_ref, "setActiveSymbolCounts", "([S)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setActiveSymbolCounts_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActiveSymbolCounts", "([S)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static IntPtr id_isExtensionEnabled_Ljava_lang_String_;
 		static Delegate cb_setExtensionEnabled_Ljava_lang_String_Z;
 #pragma warning disable 0169
@@ -526,6 +583,27 @@ namespace DraveLix.Android.Recognition {
 			__this.SetExtensionEnabled (p0, p1);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evsanix.recognition']/class[@name='SymbologySettings']/method[@name='setExtensionEnabled' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
+		[global::Android.Runtime.Register ("setExtensionEnabled", "(Ljava/lang/String;Z)V", "GetSetExtensionEnabled_Ljava_lang_String_ZHandler")]
+		public unsafe virtual void SetExtensionEnabled (string p0, bool p1)
+		{
+			const string __id = "setExtensionEnabled.(Ljava/lang/String;Z)V";
+			if (id_setExtensionEnabled_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setExtensionEnabled_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setExtensionEnabled", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setExtensionEnabled_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtensionEnabled", "(Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_release_J;
 		static IntPtr id_setActiveSymbolCounts_arrayS;
