@@ -7,10 +7,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
 	public class RectF : Java.Lang.Object
 	{
-		public RectF ()
-		{
-		}
-
 		public RectF (float left, float top, float right, float bottom)
 		{
 			Left = left;
@@ -23,11 +19,6 @@ namespace Android.Graphics
 		public float Top { get; set; }
 		public float Right { get; set; }
 		public float Bottom { get; set; }
-
-		public override string ToString ()
-		{
-			return "RectF(" + Left + ", " + Top + ", " + Right + ", " + Bottom + ")";
-		}
 	}
 
 	[Register ("android/graphics/PointF", DoNotGenerateAcw = true)]
@@ -41,11 +32,6 @@ namespace Android.Graphics
 
 		public float X { get; set; }
 		public float Y { get; set; }
-
-		public override string ToString ()
-		{
-			return "PointF(" + X + ", " + Y + ")";
-		}
 	}
 
 	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
@@ -59,11 +45,6 @@ namespace Android.Graphics
 
 		public int X { get; set; }
 		public int Y { get; set; }
-
-		public override string ToString ()
-		{
-			return "Point(" + X + ", " + Y + ")";
-		}
 	}
 
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]

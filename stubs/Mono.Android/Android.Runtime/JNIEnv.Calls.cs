@@ -86,38 +86,6 @@ namespace Android.Runtime
 				return (float) JavaSide.Call (jobject, jmethod, p, false);
 		}
 
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod)
-		{
-			return (double) JavaSide.Call (jobject, jmethod, null, false);
-		}
-
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (double) JavaSide.Call (jobject, jmethod, parms, false);
-		}
-
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) JavaSide.Call (jobject, jmethod, p, false);
-		}
-
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod)
-		{
-			return (short) JavaSide.Call (jobject, jmethod, null, false);
-		}
-
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
-		{
-			return (short) JavaSide.Call (jobject, jmethod, parms, false);
-		}
-
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (short) JavaSide.Call (jobject, jmethod, p, false);
-		}
-
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod)
 		{
 			return JavaSide.ToHandle (JavaSide.Call (jobject, jmethod, null, false));
@@ -214,38 +182,6 @@ namespace Android.Runtime
 				return (float) JavaSide.Call (jobject, jmethod, p, false);
 		}
 
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod)
-		{
-			return (double) JavaSide.Call (jobject, jmethod, null, false);
-		}
-
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (double) JavaSide.Call (jobject, jmethod, parms, false);
-		}
-
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) JavaSide.Call (jobject, jmethod, p, false);
-		}
-
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod)
-		{
-			return (short) JavaSide.Call (jobject, jmethod, null, false);
-		}
-
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (short) JavaSide.Call (jobject, jmethod, parms, false);
-		}
-
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (short) JavaSide.Call (jobject, jmethod, p, false);
-		}
-
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod)
 		{
 			return JavaSide.ToHandle (JavaSide.Call (jobject, jmethod, null, false));
@@ -260,118 +196,6 @@ namespace Android.Runtime
 		{
 			fixed (JValue* p = parms)
 				return JavaSide.ToHandle (JavaSide.Call (jobject, jmethod, p, false));
-		}
-
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (bool) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (bool) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (bool) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (int) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (int) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (int) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (long) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (long) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (long) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (float) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (float) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (float) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (double) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (double) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (double) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
-		}
-
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod)
-		{
-			return (short) JavaSide.Call (IntPtr.Zero, jmethod, null, true);
-		}
-
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			return (short) JavaSide.Call (IntPtr.Zero, jmethod, parms, true);
-		}
-
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			fixed (JValue* p = parms)
-				return (short) JavaSide.Call (IntPtr.Zero, jmethod, p, true);
 		}
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod)

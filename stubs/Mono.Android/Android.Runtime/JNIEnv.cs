@@ -101,11 +101,6 @@ namespace Android.Runtime
 			return jobject;
 		}
 
-		public static IntPtr NewLocalRef (IntPtr jobject)
-		{
-			return jobject;
-		}
-
 		public static void DeleteGlobalRef (IntPtr jobject)
 		{
 		}
@@ -195,35 +190,9 @@ namespace Android.Runtime
 				dest.SetValue (JavaSide.ToManaged (source.GetValue (i), dest.GetType ().GetElementType ()), i);
 		}
 
-		// Instance fields.
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (bool) JavaSide.GetField (jobject, jfieldID);
-		}
-
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID)
 		{
 			return (int) JavaSide.GetField (jobject, jfieldID);
-		}
-
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (long) JavaSide.GetField (jobject, jfieldID);
-		}
-
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (float) JavaSide.GetField (jobject, jfieldID);
-		}
-
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (double) JavaSide.GetField (jobject, jfieldID);
-		}
-
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID)
-		{
-			return (short) JavaSide.GetField (jobject, jfieldID);
 		}
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
@@ -231,32 +200,7 @@ namespace Android.Runtime
 			return JavaSide.ToHandle (JavaSide.GetField (jobject, jfieldID));
 		}
 
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val)
-		{
-			JavaSide.SetField (jobject, jfieldID, val);
-		}
-
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val)
-		{
-			JavaSide.SetField (jobject, jfieldID, val);
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val)
-		{
-			JavaSide.SetField (jobject, jfieldID, val);
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val)
-		{
-			JavaSide.SetField (jobject, jfieldID, val);
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val)
-		{
-			JavaSide.SetField (jobject, jfieldID, val);
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val)
 		{
 			JavaSide.SetField (jobject, jfieldID, val);
 		}
@@ -267,35 +211,9 @@ namespace Android.Runtime
 			JavaSide.SetField (jobject, jfieldID, JavaSide.ToObject (val));
 		}
 
-		// Static fields, const fields included.
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (bool) JavaSide.GetField (IntPtr.Zero, jfieldID);
-		}
-
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID)
 		{
 			return (int) JavaSide.GetField (IntPtr.Zero, jfieldID);
-		}
-
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (long) JavaSide.GetField (IntPtr.Zero, jfieldID);
-		}
-
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (float) JavaSide.GetField (IntPtr.Zero, jfieldID);
-		}
-
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (double) JavaSide.GetField (IntPtr.Zero, jfieldID);
-		}
-
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID)
-		{
-			return (short) JavaSide.GetField (IntPtr.Zero, jfieldID);
 		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)

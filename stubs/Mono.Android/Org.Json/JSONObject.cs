@@ -40,12 +40,6 @@ namespace Org.Json
 			throw new JSONException ("No value for " + name);
 		}
 
-		public bool Has (string name)
-		{
-			lock (values)
-				return name != null && values.ContainsKey (name);
-		}
-
 		public override string ToString ()
 		{
 			var text = new StringBuilder ("{");
