@@ -89,7 +89,6 @@ namespace DrabeTia.Tests
             Scan("Q000999");
             Assert.Equal(1, Count("No Information Available"));
 
-
             // A second login replaces the first one's auth.
             User first = App.user;
             host.Do(async () => await new DrabeTia_WebService().GetLogin("anna", "secret"));
