@@ -80,7 +80,15 @@ namespace DrabeTia
 
             ai.IsRunning = true;
             text = text.TrimStart(new char[] { 'Q', '0' });
-            QRCode qrCodeObj = await new DrabeTia_WebService().GetQRCodeData(text);
+            QRCode qrCodeObj = null;
+            try
+            {
+                qrCodeObj = await new DrabeTia_WebService().GetQRCodeData(text);
+            }
+            catch (Exception)
+            {
+                // The service can't be reached or its answer isn't a panel: no information.
+            }
             if (qrCodeObj != null)
             {
                 if (qrCodeObj.logout)
@@ -98,7 +106,7 @@ namespace DrabeTia
                         );
 
                         grid.Children.Add(new Xamarin.Forms.Label { Text = vals.Value }, 0, rowCount);
-                        grid.Children.Add(new Xamarin.Forms.Label { Text = qrCodeObj.GetType().GetRuntimeProperty(vals.Key).GetValue(qrCodeObj).ToString() }, 1, rowCount);
+                        grid.Children.Add(new Xamarin.Forms.Label { Text = qrCodeObj.GetType().GetRuntimeProperty(vals.Key).GetValue(qrCodeObj)?.ToString() }, 1, rowCount);
 
                         rowCount++;
                     }

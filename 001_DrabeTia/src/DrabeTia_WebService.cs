@@ -11,17 +11,20 @@ namespace DrabeTia
 {
     public class DrabeTia_WebService
     {
-        HttpClient client;
+        static HttpClient client;
         string url = Environment.GetEnvironmentVariable("DRABETIA_API_URL") ?? "http://panelservice.example:21112/api/";
         public DrabeTia_WebService()
         {
-            client = new HttpClient();
-            client.MaxResponseContentBufferSize = 1024 * 1024;
+            if (client == null)
+            {
+                client = new HttpClient();
+                client.MaxResponseContentBufferSize = 1024 * 1024;
+            }
         }
 
         public async Task<bool> GetLogin(string userName, string password)
         {
-            HttpResponseMessage response = await client.GetAsync(url + "Login/GetLogin/" + userName + "/" + Functions.HashString(password));
+            HttpResponseMessage response = await client.GetAsync(url + "Login/GetLogin/" + Uri.EscapeDataString(userName) + "/" + Functions.HashString(password));
             if (response.IsSuccessStatusCode)
             {
                 string json = await response.Content.ReadAsStringAsync();
@@ -39,7 +42,7 @@ namespace DrabeTia
 
         public async Task<QRCode> GetQRCodeData(string qrCode)
         {
-            HttpResponseMessage response = await client.GetAsync(url + "QRCode/GetQRCodeData/" + App.user.ID + ";" + App.user.Auth + "/" + qrCode);
+            HttpResponseMessage response = await client.GetAsync(url + "QRCode/GetQRCodeData/" + App.user.ID + ";" + App.user.Auth + "/" + Uri.EscapeDataString(qrCode));
             if (response.IsSuccessStatusCode)
             {
                 string json = await response.Content.ReadAsStringAsync();

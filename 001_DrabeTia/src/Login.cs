@@ -23,7 +23,15 @@ namespace DrabeTia
 
                 ai.IsRunning = true;
                 DrabeTia_WebService service = new DrabeTia_WebService();
-                bool isValid = await service.GetLogin(txtUserName.Text, txtPassword.Text);
+                bool isValid = false;
+                try
+                {
+                    isValid = await service.GetLogin(txtUserName.Text, txtPassword.Text);
+                }
+                catch (Exception)
+                {
+                    // The service can't be reached or its answer isn't "id;auth": not logged in.
+                }
                 if (isValid)
                 {
                     Application.Current.MainPage = new NavigationPage(new Main());

@@ -55,8 +55,14 @@ namespace DrabeTia.Tests
             Assert.Equal(1, Count(Alert));
             Assert.Equal(0, service.Requests);
 
-            LogIn("anna", "wrong");
+            // No answer from the service is no login either.
+            service.Stop();
+            LogIn("anna", "secret");
             Assert.Equal(2, Count(Alert));
+            service.Start(service.Port);
+
+            LogIn("anna", "wrong");
+            Assert.Equal(3, Count(Alert));
             Assert.IsType<Login>(host.CurrentPage);
 
             LogIn("anna", "secret");
@@ -88,6 +94,16 @@ namespace DrabeTia.Tests
             Type("back", "tap Barcode Scan");
             Scan("Q000999");
             Assert.Equal(1, Count("No Information Available"));
+
+            // The code goes as one path segment, "#" and all; with no answer there is no information.
+            Type("back", "tap Barcode Scan");
+            Scan("Q000123#2");
+            Assert.Equal(2, Count("No Information Available"));
+            service.Stop();
+            Type("back", "tap Barcode Scan");
+            Scan("Q000123");
+            Assert.Equal(3, Count("No Information Available"));
+            service.Start(service.Port);
 
             // A second login replaces the first one's auth.
             User first = App.user;
