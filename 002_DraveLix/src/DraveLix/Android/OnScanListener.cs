@@ -135,7 +135,7 @@ namespace DraveLix.Android
         public IOnScanListenerImplementor(object sender) :
             base(global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/evsanix/barcodepicker/OnScanListenerImplementor", "()V"), global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
         {
-            global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
             this.sender = sender;
         }
 

@@ -156,7 +156,7 @@ namespace DraveLix.Android
         public IProcessFrameListenerImplementor(object sender) :
             base(global::Android.Runtime.JNIEnv.StartCreateInstance("mono/com/evsanix/barcodepicker/ProcessFrameListenerImplementor", "()V"), global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
         {
-            global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
             this.sender = sender;
         }
 

@@ -15,21 +15,21 @@ namespace DraveLix.Android {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.evsanix.barcodepicker']/class[@name='ScanOverlay']"
 		[global::Android.Runtime.Register ("CAMERA_SWITCH_ALWAYS")]
-		public const int CameraSwitchAlways = (int) 2;
+		public const int CameraSwitchAlways = 2;
 		/// <summary>
 		/// Each constant's value must equal the Java field named in its Register attribute, because
 		/// the ints cross to Java unchanged.
 		/// </summary>
 		[global::Android.Runtime.Register ("CAMERA_SWITCH_NEVER")]
-		public const int CameraSwitchNever = (int) 0;
+		public const int CameraSwitchNever = 0;
 		[global::Android.Runtime.Register ("CAMERA_SWITCH_ON_TABLET")]
-		public const int CameraSwitchOnTablet = (int) 1;
+		public const int CameraSwitchOnTablet = 1;
 		[global::Android.Runtime.Register ("GUI_STYLE_DEFAULT")]
-		public const int GuiStyleDefault = (int) 0;
+		public const int GuiStyleDefault = 0;
 		[global::Android.Runtime.Register ("GUI_STYLE_LASER")]
-		public const int GuiStyleLaser = (int) 1;
+		public const int GuiStyleLaser = 1;
 		[global::Android.Runtime.Register ("GUI_STYLE_NONE")]
-		public const int GuiStyleNone = (int) 2;
+		public const int GuiStyleNone = 2;
 
 		/// <summary>
 		/// This field is written only by FindClass through class_ref. It starts as IntPtr.Zero and

@@ -12,7 +12,7 @@ namespace DraveLix.Android.Recognition
 		/// ScanSettings.SetSymbologyEnabled unchanged.
 		/// </summary>
 		[Register ("SYMBOLOGY_QR")]
-		public const int SymbologyQr = (int) 10;
+		public const int SymbologyQr = 10;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

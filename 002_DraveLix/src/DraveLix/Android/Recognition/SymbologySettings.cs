@@ -43,10 +43,10 @@ namespace DraveLix.Android.Recognition {
 					// Exact type match, not "is": a subclass must go through
 					// CallNonvirtualIntMethod, or an override of getChecksums in Java would land
 					// back in this managed getter.
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getChecksums);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getChecksums);
 					else
-						return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChecksums", "()I"));
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChecksums", "()I"));
 				} finally {
 				}
 			}
@@ -61,10 +61,10 @@ namespace DraveLix.Android.Recognition {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setChecksums_I, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setChecksums_I, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChecksums", "(I)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChecksums", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -304,10 +304,10 @@ namespace DraveLix.Android.Recognition {
 				if (id_isColorInvertedEnabled == IntPtr.Zero)
 					id_isColorInvertedEnabled = JNIEnv.GetMethodID (class_ref, "isColorInvertedEnabled", "()Z");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isColorInvertedEnabled);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_isColorInvertedEnabled);
 					else
-						return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isColorInvertedEnabled", "()Z"));
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isColorInvertedEnabled", "()Z"));
 				} finally {
 				}
 			}
@@ -320,10 +320,10 @@ namespace DraveLix.Android.Recognition {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setColorInvertedEnabled_Z, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setColorInvertedEnabled_Z, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorInvertedEnabled", "(Z)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorInvertedEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -337,10 +337,10 @@ namespace DraveLix.Android.Recognition {
 				if (id_isEnabled == IntPtr.Zero)
 					id_isEnabled = JNIEnv.GetMethodID (class_ref, "isEnabled", "()Z");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isEnabled);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod (Handle, id_isEnabled);
 					else
-						return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isEnabled", "()Z"));
+						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isEnabled", "()Z"));
 				} finally {
 				}
 			}
@@ -353,10 +353,10 @@ namespace DraveLix.Android.Recognition {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnabled_Z, __args);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEnabled_Z, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Z)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -392,10 +392,10 @@ namespace DraveLix.Android.Recognition {
 				if (id_getSymbology == IntPtr.Zero)
 					id_getSymbology = JNIEnv.GetMethodID (class_ref, "getSymbology", "()I");
 				try {
-					if (((object) this).GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getSymbology);
+					if (GetType () == ThresholdType)
+						return JNIEnv.CallIntMethod (Handle, id_getSymbology);
 					else
-						return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbology", "()I"));
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSymbology", "()I"));
 				} finally {
 				}
 			}
@@ -431,10 +431,10 @@ namespace DraveLix.Android.Recognition {
 				// SymbologySettings, and non-virtual dispatch for a managed subclass. Virtual
 				// dispatch on a subclass would reach its Java override, which calls back into the
 				// managed override and recurses.
-				if (((object) this).GetType () == ThresholdType)
-					return (short[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getActiveSymbolCounts), JniHandleOwnership.TransferLocalRef, typeof (short));
+				if (GetType () == ThresholdType)
+					return (short[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getActiveSymbolCounts), JniHandleOwnership.TransferLocalRef, typeof (short));
 				else
-					return (short[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActiveSymbolCounts", "()[S")), JniHandleOwnership.TransferLocalRef, typeof (short));
+					return (short[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActiveSymbolCounts", "()[S")), JniHandleOwnership.TransferLocalRef, typeof (short));
 			} finally {
 			}
 		}
@@ -470,10 +470,10 @@ namespace DraveLix.Android.Recognition {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			try {
-				if (((object) this).GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExtensionEnabled_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isExtensionEnabled_Ljava_lang_String_, __args);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isExtensionEnabled", "(Ljava/lang/String;)Z"), __args);
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isExtensionEnabled", "(Ljava/lang/String;)Z"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -508,10 +508,10 @@ namespace DraveLix.Android.Recognition {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			try {
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_release_J, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_release_J, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(J)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "release", "(J)V"), __args);
 			} finally {
 			}
 		}
@@ -551,10 +551,10 @@ namespace DraveLix.Android.Recognition {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			try {
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setActiveSymbolCounts_arrayS, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActiveSymbolCounts_arrayS, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActiveSymbolCounts", "([S)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActiveSymbolCounts", "([S)V"), __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -596,10 +596,10 @@ namespace DraveLix.Android.Recognition {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			try {
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setExtensionEnabled_Ljava_lang_String_Z, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setExtensionEnabled_Ljava_lang_String_Z, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtensionEnabled", "(Ljava/lang/String;Z)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtensionEnabled", "(Ljava/lang/String;Z)V"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
