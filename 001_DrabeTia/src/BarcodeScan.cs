@@ -116,7 +116,7 @@ namespace DrabeTia
             }
             else
             {
-                ((((Content as ScrollView).Content as StackLayout).Children as IList<View>)).Add(
+                ((Content as ScrollView).Content as StackLayout).Children.Add(
                     new Xamarin.Forms.Label
                     {
                         Text = "No Information Available"

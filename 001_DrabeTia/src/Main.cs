@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Xamarin.Forms;
 
 namespace DrabeTia
@@ -20,7 +19,7 @@ namespace DrabeTia
                 }
             };
 
-            ((((Content as StackLayout).Children as IList<View>)[0] as Button)).Clicked += (object sender, EventArgs args) => {
+            ((Content as StackLayout).Children[0] as Button).Clicked += (object sender, EventArgs args) => {
                 Navigation.PushAsync(new BarcodeScan());
             };
 		}
