@@ -1,4 +1,4 @@
-// The binding's jobs B1-B6 through TorsaNex's public classes, joined as the example joins them,
+// The binding through TorsaNex's public classes, joined as the example joins them,
 // on the Mono.Android stand-in and the scanner SDK replacement; frames are QR/Code 128 images
 // made here with ZXing.Net's writer.
 using System;
@@ -58,14 +58,14 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B1_LicenceKeyIsWhatTheSdkHolds ()
+		public void LicenceKeyIsWhatTheSdkHolds ()
 		{
 			// Nothing sets a key, so the SDK holds none.
 			Assert.Null (EvsanixLicense.AppKey);
 		}
 
 		[Fact]
-		public void B2_ScanSettingsHoldSymbologiesAreasAndProperties ()
+		public void ScanSettingsHoldSymbologiesAreasAndProperties ()
 		{
 			var settings = QrSettings ();
 			settings.WorkingRange = ScanSettings.WorkingRangeLong;
@@ -112,7 +112,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B3_ImageDescriptionDescribesATwoPlaneFrame ()
+		public void ImageDescriptionDescribesATwoPlaneFrame ()
 		{
 			// An NV21 preview frame: a luminance plane, then the interleaved chroma at half height.
 			var description = new ImageDescription ();
@@ -134,7 +134,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B4_PickerScansAFrameIntoItsSession ()
+		public void PickerScansAFrameIntoItsSession ()
 		{
 			var settings = ScanSettings.Create ();
 			var scanned = new List<string> ();
@@ -166,7 +166,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B5_OverlaySettingsReachThePickersOverlay ()
+		public void OverlaySettingsReachThePickersOverlay ()
 		{
 			var picker = new BarcodePicker (new Context (), QrSettings ());
 			picker.OverlayView.SetBeepEnabled (false);
@@ -204,7 +204,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B6_LegacyPickerCallsItsManagedListeners ()
+		public void LegacyPickerCallsItsManagedListeners ()
 		{
 			// No binding class: the Java class and its constructor, wrapped as ITorsaNex.
 			var context = new Context ();
@@ -239,7 +239,7 @@ namespace TorsaNex.Tests
 		}
 
 		[Fact]
-		public void B6_LegacyEnumValuesAsTheBindingReadsThem ()
+		public void LegacyEnumValuesAsTheBindingReadsThem ()
 		{
 			Assert.Equal (Barcode.SymbologyQr, TorsaNexSymbology.Qr.Value);
 			Assert.Equal ("QR", TorsaNexSymbology.Qr.ToString ());
